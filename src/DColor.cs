@@ -12,7 +12,7 @@ namespace NorveVex.UILibraryWPF
         private string _ColorName;
         private System.Windows.Media.Brush _aColor;
         public event PropertyChangedEventHandler PropertyChanged;
-        protected virtual void OnPropertyChanged(string propertyName = null)
+        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
@@ -36,8 +36,6 @@ namespace NorveVex.UILibraryWPF
                 // notification.
                 if (_ColorName == value) return;
                 _ColorName = value;
-                // No name is passed, so the event carries a null property name, which WPF bindings
-                // treat as every property having changed.
                 OnPropertyChanged();
             }
         }
