@@ -1,5 +1,4 @@
 using System;
-using NorveVex.UILibraryWPF;
 
 namespace NorveVex.UILibraryWPF.Example
 {
